@@ -206,6 +206,8 @@ namespace vgctrl40
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         void ShowPropertyList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.InteropServices.In()] object AObject);
+        [System.Runtime.InteropServices.DispId(2)]
+        int Language { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] [param: System.Runtime.InteropServices.In()] set; }
     }
 
 
@@ -232,12 +234,10 @@ namespace vgctrl40
 
     /// <summary>
     /// Handler type for OnResize. It must keep the same parameterless void signature as
-    /// IvgInspectorEvents.OnResize so the event can be bound to it. The type library flag marks it
-    /// hidden, and it is not exposed to COM.
+    /// IvgInspectorEvents.OnResize so the event can be bound to it. It is not exposed to COM.
     /// </summary>
     [System.Serializable()]
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     public delegate void IvgInspectorEvents_OnResizeEventHandler();
 	
 }

@@ -4,34 +4,26 @@ namespace vgctrl40
     
     
     /// <summary>
-    /// TypeLibType 16 marks these delegates hidden; they exist only to let .NET events be bound to
-    /// the source interface.
+    /// These delegates exist only to let .NET events be bound to the source interface.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnSheetChangeEventHandler([MarshalAs(UnmanagedType.Interface)] ISheet ASheet);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnErrorEventHandler([MarshalAs(UnmanagedType.BStr)] string Msg);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IvgctrlEvents_OnLinkChangedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IUnit AUnit);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnAddSheetEventHandler([MarshalAs(UnmanagedType.Interface)] ISheet ASheet);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IvgctrlEvents_OnModifyChangeEventHandler(bool Modified);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnDblClickEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IvgctrlEvents_OnClickEventHandler();
     
@@ -39,53 +31,42 @@ namespace vgctrl40
     /// The mouse delegates carry double coordinates, matching ScrollToCenter and ScrollBy rather
     /// than integer pixels.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IvgctrlEvents_OnMouseMoveEventHandler(double X, double Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnDeleteSheetEventHandler([MarshalAs(UnmanagedType.Interface)] ISheet ASheet);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnAddUnitEventHandler([MarshalAs(UnmanagedType.Interface)] IUnit AUnit);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnDeleteUnitEventHandler([MarshalAs(UnmanagedType.Interface)] IUnit AUnit);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IvgctrlEvents_OnOrgChangedEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnLButtonUpEventHandler(double X, double Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnRButtonDownEventHandler(double X, double Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnLButtonDownEventHandler(double X, double Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnSelectChangeEventHandler();
     
     /// <summary>
     /// Zoom arrives as an int, unlike the double coordinates used by mouse events.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnZoomChangeEventHandler(int Zoom);
     
     /// <summary>
     /// Index and Msg come straight from the control; the handler receives them unchanged.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IvgctrlEvents_OnMessageEventHandler(int Index, [MarshalAs(UnmanagedType.BStr)] string Msg);
 }

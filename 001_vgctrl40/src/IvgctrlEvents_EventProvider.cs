@@ -1185,12 +1185,12 @@ namespace vgctrl40
         }
 
         /// <summary>
-        /// Runs Finalize directly, then tells the garbage collector not to finalize this object
-        /// later, so Finalize is not run a second time by the collector.
+        /// Runs Cleanup directly, then tells the garbage collector not to finalize this object
+        /// later, so Cleanup is not run a second time by the collector.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize( this);
         }
 

@@ -23,5 +23,10 @@ namespace vgctrl40
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void ShowPropertyList([In()] [MarshalAs(UnmanagedType.IDispatch)] object AObject);
+        
+        [DispId(2)]
+        public virtual extern int Language { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [param: In()] set; }
+        
+        public virtual extern event IvgInspectorEvents_OnResizeEventHandler OnResize;
     }
 }

@@ -114,6 +114,16 @@ namespace vgctrl40
         }
 
         /// <summary>
+        /// C# does not take add_OnResize and remove_OnResize as the event's accessors, so the
+        /// event of IvgInspectorEvents_Event is implemented here and calls them.
+        /// </summary>
+        event IvgInspectorEvents_OnResizeEventHandler IvgInspectorEvents_Event.OnResize
+        {
+            add { this.add_OnResize(value); }
+            remove { this.remove_OnResize(value); }
+        }
+
+        /// <summary>
         /// Keeps only the container; the connection point is looked up lazily by the first
         /// add_OnResize.
         /// </summary>

@@ -157,5 +157,27 @@ namespace vgctrl40
         public virtual extern IText UnitToText([In, MarshalAs(UnmanagedType.Interface)] IUnit AUnit);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(70)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IElement UnitToElement([In, MarshalAs(UnmanagedType.Interface)] IUnit AUnit);
+        /// <summary>
+        /// The events are extern like the methods: the runtime creates the provider named by
+        /// IvgctrlEvents_Event's ComEventInterface and forwards each add and remove to it.
+        /// </summary>
+        public virtual extern event IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown;
+        public virtual extern event IvgctrlEvents_OnClickEventHandler OnClick;
+        public virtual extern event IvgctrlEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange;
+        public virtual extern event IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange;
+        public virtual extern event IvgctrlEvents_OnMessageEventHandler OnMessage;
+        public virtual extern event IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange;
+        public virtual extern event IvgctrlEvents_OnAddSheetEventHandler OnAddSheet;
+        public virtual extern event IvgctrlEvents_OnDeleteSheetEventHandler OnDeleteSheet;
+        public virtual extern event IvgctrlEvents_OnAddUnitEventHandler OnAddUnit;
+        public virtual extern event IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit;
+        public virtual extern event IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange;
+        public virtual extern event IvgctrlEvents_OnErrorEventHandler OnError;
+        public virtual extern event IvgctrlEvents_OnOrgChangedEventHandler OnOrgChanged;
+        public virtual extern event IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IvgctrlEvents_OnLinkChangedEventHandler OnLinkChanged;
+        public virtual extern event IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown;
+        public virtual extern event IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp;
     }
 }
