@@ -143,7 +143,7 @@ public class StandInTests
     }
 
     [Fact]
-    public void AHandlerAddedTwiceRunsTwice()
+    public void AHandlerAddedTwiceRunsTwiceAndEachRemoveDropsOne()
     {
         var control = new VgctrlStandIn();
         var events = CreateProvider<IvgctrlEvents_Event>(control);
@@ -153,8 +153,13 @@ public class StandInTests
         events.OnClick += onClick;
 
         control.Raise(sink => sink.OnClick());
-
         Assert.Equal(2, clicks);
+
+        events.OnClick -= () => clicks += 10;
+        events.OnClick -= onClick;
+        control.Raise(sink => sink.OnClick());
+        Assert.Equal(3, clicks);
+        Assert.Equal(1, control.Point.SinkCount);
     }
 
     [Fact]
