@@ -128,6 +128,7 @@ public class StandInTests
         var zooms = new List<int>();
         var errors = new List<string>();
         vgctrl40.IvgctrlEvents_OnZoomChangeEventHandler onZoom = zoom => zooms.Add(zoom);
+        events.OnZoomChange -= onZoom;
         events.OnZoomChange += onZoom;
         events.OnError += msg => errors.Add(msg);
 
@@ -168,7 +169,9 @@ public class StandInTests
         var control = new VgInspectorStandIn();
         var events = CreateProvider<IvgInspectorEvents_Event>(control);
         int resizes = 0;
-        events.OnResize += () => resizes++;
+        vgctrl40.IvgInspectorEvents_OnResizeEventHandler onResize = () => resizes++;
+        events.OnResize -= onResize;
+        events.OnResize += onResize;
 
         control.Raise(sink => sink.OnResize());
 

@@ -71,8 +71,9 @@ namespace vgctrl40
 				{
 					// The count is read before any removal, so it is the number of sinks that
 					// existed when this call began. A count of 1 means the sink about to be
-					// removed is the only one left.
-					int nLength = m_aEventSinkHelpers.Count;
+					// removed is the only one left. Before the first add, and after the last
+					// sink is gone, the list is null and counts as empty, so nothing is removed.
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -147,7 +148,7 @@ namespace vgctrl40
 				{
 					// If no sink matches, the loop runs to the end and nothing changes: the
 					// connection point and the list stay as they were.
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -214,7 +215,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -274,7 +275,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						// The cast is needed because ArrayList stores entries as object. Every
@@ -339,7 +340,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -401,7 +402,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -460,7 +461,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -522,7 +523,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -585,7 +586,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -644,7 +645,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -705,7 +706,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -764,7 +765,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -826,7 +827,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -885,7 +886,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -947,7 +948,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1006,7 +1007,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1065,7 +1066,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1124,7 +1125,7 @@ namespace vgctrl40
 				System.Threading.Monitor.Enter( this);	// ロック開始
 				try
 				{
-					int nLength = m_aEventSinkHelpers.Count;
+					int nLength = ( m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for ( int i = 0; i < nLength; i++)
 					{
 						IvgctrlEvents_SinkHelper oSink = (IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[i];

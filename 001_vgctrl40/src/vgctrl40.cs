@@ -133,11 +133,29 @@ namespace vgctrl40
         }
 
         /// <summary>
-        /// Only suppresses finalization; existing connections stay advised until each handler is
-        /// removed.
+        /// Unadvises every sink still in the list and releases the connection point, so the next
+        /// add_OnResize starts over with Init; this class has no finalizer to do it later.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (null != this.m_ConnectionPoint)
+                {
+                    foreach (IvgInspectorEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 
@@ -147,8 +165,9 @@ namespace vgctrl40
             try
             {
                 // Count is read before any removal; the loop exits right after the first match, so
-                // the stale value is never used to index past the end.
-                int count = this.m_aEventSinkHelpers.Count;
+                // the stale value is never used to index past the end. A null list, before the
+                // first add or after the last remove, counts as empty.
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IvgInspectorEvents_SinkHelper helper = (IvgInspectorEvents_SinkHelper) this.m_aEventSinkHelpers[i];
