@@ -8,7 +8,7 @@ namespace vgctrl40
     /// marks every member as supplied by the runtime rather than by managed code. IElement maps
     /// each member to a dispatch id, so calls go straight to the COM object.
     /// </summary>
-    [Guid("688E0ABB-6CF4-4F41-AC3E-E2CD5DB71EB2"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("688E0ABB-6CF4-4F41-AC3E-E2CD5DB71EB2"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IElement : IUnit
     {
         /// <summary>

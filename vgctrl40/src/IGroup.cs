@@ -7,7 +7,7 @@ namespace vgctrl40
     //     A group of elements on a drawing sheet.
     [ComImport]
     [Guid("542A3811-49CD-4F56-AF52-5E9F1EF7DF92")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGroup
     {
         //

@@ -10,7 +10,7 @@ namespace vgctrl40
     /// </summary>
     [ComImport]
     [Guid("7300F67E-2BD6-4A50-90CC-F279F7C5C014")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ILayer
     {
         // Summary:

@@ -8,7 +8,7 @@ namespace vgctrl40
     /// interfaces return. No caller here reads a member of it, so it declares none. Its interface
     /// id is in none of these files: the GUID below is a new one, made for this declaration.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("8B6248AD-A017-49B3-A14B-343EE3BC835A")]
     [ComImport()]
     public interface ILinkData

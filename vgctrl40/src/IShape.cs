@@ -9,7 +9,7 @@ namespace vgctrl40 {
     /// interface identifier or the cast fails with an invalid cast.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("A6B837BE-985F-444E-90DE-557FC68BF059")]
     public interface IShape : IUnit {
         

@@ -6,12 +6,12 @@ namespace vgctrl40
     #pragma warning disable 108, 114
 
     /// <summary>
-    /// COM interop view of a sheet from the embedded vector-graphics component. TypeLibType 4160
+    /// COM interop view of a sheet from the embedded vector-graphics component. TypeLibType
     /// sets the dual and dispatchable flags, so callers may bind early or late. The CLR matches
     /// members to the native vtable by declaration order, not by name or DispId, so members must
     /// not be reordered, removed or inserted.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1C594498-A3DF-41C6-A52C-D7A3A053990E")]
     [ComImport]
     public interface ISheet : IElement

@@ -8,7 +8,7 @@ namespace vgctrl40
     /// must not be reordered, inserted or removed.
     /// </summary>
     [System.Runtime.InteropServices.Guid("B3F953B4-2AB1-44DC-B2E1-9A93B18A5FFE")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IUnit
     {

@@ -7,7 +7,7 @@ namespace vgctrl40
     /// slots.
     /// </summary>
     [System.Runtime.InteropServices.Guid("55F890E7-31E8-4C40-8D6C-A4444140AD9E")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IvgInspector
     {

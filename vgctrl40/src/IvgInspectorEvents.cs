@@ -8,8 +8,8 @@ namespace vgctrl40
     /// matter.
     /// </summary>
     [System.Runtime.InteropServices.Guid("F56C991E-01DE-4FE1-A8E3-8847FDA6E753")]
-    [System.Runtime.InteropServices.TypeLibType((short)4096)]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IvgInspectorEvents
     {

@@ -5,11 +5,11 @@ namespace vgctrl40
     
     
     /// <summary>
-    /// TypeLibType 4160 combines the dual and dispatchable flags, so calls can go through
+    /// TypeLibType combines the dual and dispatchable flags, so calls can go through
     /// IDispatch; every DispId below must match the control's type library or calls reach the wrong
     /// member.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("465BBD41-50E1-11D7-8803-00E09876BB62")]
     [ComImport()]
     public interface Ivgctrl

@@ -4,13 +4,13 @@ namespace vgctrl40
     
     
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface, so the control invokes handlers by DispId
-    /// and method order here does not matter.
+    /// InterfaceIsIDispatch makes this a pure dispinterface, so the control invokes handlers by
+    /// DispId and method order here does not matter.
     /// </summary>
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("465BBD43-50E1-11D7-8803-00E09876BB62")]
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IvgctrlEvents
     {
         

@@ -5,11 +5,11 @@ namespace vgctrl40
     
     
     /// <summary>
-    /// ClassInterface 0 means no class interface is generated; members are reached through the
-    /// listed interfaces.
+    /// ClassInterfaceType.None means no class interface is generated; members are reached through
+    /// the listed interfaces.
     /// </summary>
-    [ClassInterface(((short)(0)))]
-    [TypeLibType(((short)(34)))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("vgctrl40.IvgInspectorEvents\0\0")]
     [Guid("5884194E-4AEE-4D12-852E-4BDEA6B31EEA")]
     [ComImport()]
