@@ -1175,11 +1175,11 @@ namespace vgctrl40
             // This is the interface identifier of the event interface, built from its 16 raw
             // bytes. It must match the outgoing interface the control exposes, or the lookup
             // fails.
-            Guid JvgctrlEvents_GUID = new Guid( new byte[] { 67, 189, 91, 70, 225, 80, 215, 17, 136, 3, 0, 224, 152, 118, 187, 98});
+            Guid IvgctrlEvents_GUID = new Guid( new byte[] { 67, 189, 91, 70, 225, 80, 215, 17, 136, 3, 0, 224, 152, 118, 187, 98});
             // If the lookup throws, m_ConnectionPoint stays null and the list is not replaced, so
             // the calling add fails without changing any state.
-            m_ConnectionPointContainer.FindConnectionPoint( ref JvgctrlEvents_GUID, out pConnectionPoint);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint( ref IvgctrlEvents_GUID, out pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             // Replacing the list here loses no sinks. Init runs only while m_ConnectionPoint is
             // null, and in this code that state always goes together with the list being null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
