@@ -108,7 +108,7 @@ namespace vgctrl40
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnLButtonUp(double a, double b)
+        public void OnLButtonUp(double X, double Y)
         {
             // A null field means no handler is registered; the event is then dropped without
             // error, so the control can raise every event whether or not .NET code listens to any
@@ -117,45 +117,45 @@ namespace vgctrl40
             {
                 // The two doubles go through in the order received, so handlers see the same
                 // argument order as the control's event interface.
-                this.m_OnLButtonUpDelegate(a, b);
+                this.m_OnLButtonUpDelegate(X, Y);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnLButtonDown(double a, double b)
+        public void OnLButtonDown(double X, double Y)
         {
             // The coordinates go to the handler as received, with no conversion or range check
             // here.
             if ((this.m_OnLButtonDownDelegate != null))
             {
-                this.m_OnLButtonDownDelegate(a, b);
+                this.m_OnLButtonDownDelegate(X, Y);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnLinkChanged(IUnit a)
+        public void OnLinkChanged(IUnit AUnit)
         {
             // A changed link is reported with the unit it belongs to, passed through without a
             // null check.
             if ((this.m_OnLinkChangedDelegate != null))
             {
-                this.m_OnLinkChangedDelegate(a);
+                this.m_OnLinkChangedDelegate(AUnit);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnMouseMove(double a, double b)
+        public void OnMouseMove(double X, double Y)
         {
             // Mouse moves may come often, so any slow handler here runs on every move.
             if ((this.m_OnMouseMoveDelegate != null))
             {
-                this.m_OnMouseMoveDelegate(a, b);
+                this.m_OnMouseMoveDelegate(X, Y);
             }
         }
         
@@ -175,77 +175,77 @@ namespace vgctrl40
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnError(string a)
+        public void OnError(string Msg)
         {
             // The string is passed through unchanged, including a null or empty one; this method
             // never checks or replaces it.
             if ((this.m_OnErrorDelegate != null))
             {
-                this.m_OnErrorDelegate(a);
+                this.m_OnErrorDelegate(Msg);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnModifyChange(bool a)
+        public void OnModifyChange(bool Modified)
         {
             // The flag goes to the handler as received; this method keeps no earlier value and
             // does not skip repeats.
             if ((this.m_OnModifyChangeDelegate != null))
             {
-                this.m_OnModifyChangeDelegate(a);
+                this.m_OnModifyChangeDelegate(Modified);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnDeleteUnit(IUnit a)
+        public void OnDeleteUnit(IUnit AUnit)
         {
             // The same unit object the control reports is handed on, with no null check, so a
             // handler must allow for a null unit.
             if ((this.m_OnDeleteUnitDelegate != null))
             {
-                this.m_OnDeleteUnitDelegate(a);
+                this.m_OnDeleteUnitDelegate(AUnit);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnAddUnit(IUnit a)
+        public void OnAddUnit(IUnit AUnit)
         {
             // As with deletions, the unit goes through as received, and a null one is not filtered
             // out.
             if ((this.m_OnAddUnitDelegate != null))
             {
-                this.m_OnAddUnitDelegate(a);
+                this.m_OnAddUnitDelegate(AUnit);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnDeleteSheet(ISheet a)
+        public void OnDeleteSheet(ISheet ASheet)
         {
             // The sheet reference goes through unchanged and may be null; this method does not
             // inspect it.
             if ((this.m_OnDeleteSheetDelegate != null))
             {
-                this.m_OnDeleteSheetDelegate(a);
+                this.m_OnDeleteSheetDelegate(ASheet);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnAddSheet(ISheet a)
+        public void OnAddSheet(ISheet ASheet)
         {
             // Added sheets are forwarded like deleted ones, with no check on the reference.
             if ((this.m_OnAddSheetDelegate != null))
             {
-                this.m_OnAddSheetDelegate(a);
+                this.m_OnAddSheetDelegate(ASheet);
             }
         }
         
@@ -263,38 +263,38 @@ namespace vgctrl40
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnMessage(int a, string b)
+        public void OnMessage(int Index, string Msg)
         {
             // The integer and the text reach the handler together and in this order; neither is
             // checked or converted here.
             if ((this.m_OnMessageDelegate != null))
             {
-                this.m_OnMessageDelegate(a, b);
+                this.m_OnMessageDelegate(Index, Msg);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnSheetChange(ISheet a)
+        public void OnSheetChange(ISheet ASheet)
         {
             // The sheet the control reports is handed on without a null check.
             if ((this.m_OnSheetChangeDelegate != null))
             {
-                this.m_OnSheetChangeDelegate(a);
+                this.m_OnSheetChangeDelegate(ASheet);
             }
         }
         
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnZoomChange(int a)
+        public void OnZoomChange(int Zoom)
         {
             // The zoom value goes on as an int as received, with no range check, so any bounds are
             // up to the handler.
             if ((this.m_OnZoomChangeDelegate != null))
             {
-                this.m_OnZoomChangeDelegate(a);
+                this.m_OnZoomChangeDelegate(Zoom);
             }
         }
         
@@ -323,13 +323,13 @@ namespace vgctrl40
         /// <summary>
         ///DO NOT CALL - Entry point called by form's event sink
         ///</summary>
-        public void OnRButtonDown(double a, double b)
+        public void OnRButtonDown(double X, double Y)
         {
             // The right-button coordinates are forwarded in the order received, like the
             // left-button ones.
             if ((this.m_OnRButtonDownDelegate != null))
             {
-                this.m_OnRButtonDownDelegate(a, b);
+                this.m_OnRButtonDownDelegate(X, Y);
             }
         }
         
