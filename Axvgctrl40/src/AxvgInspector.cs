@@ -56,15 +56,15 @@ namespace Axvgctrl40 {
 		/// Subscriptions are guarded by a lock on the instance so concurrent add and remove calls
 		/// cannot lose a handler.
 		/// </summary>
-		private EventHandler t;
+		private EventHandler onResize;
 		public event EventHandler OnResize {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				t = (EventHandler)System.Delegate.Combine(t, value);
+				onResize = (EventHandler)System.Delegate.Combine(onResize, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				t = (EventHandler)System.Delegate.Remove(t, value);
+				onResize = (EventHandler)System.Delegate.Remove(onResize, value);
 			}
 		}
 
@@ -107,8 +107,8 @@ namespace Axvgctrl40 {
 		/// lock.
 		/// </summary>
 		internal void RaiseOnOnResize(object sender, EventArgs e) {
-			if (t != null) {
-				t(sender, e);
+			if (onResize != null) {
+				onResize(sender, e);
 			}
 		}
 	}
