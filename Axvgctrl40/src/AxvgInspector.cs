@@ -121,8 +121,7 @@ namespace Axvgctrl40 {
 			this.parent = parent;
 		}
 		public virtual void OnResize() {
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnResize(parent, e);
+			parent.RaiseOnOnResize(parent, new System.EventArgs());
 		}
 	}
 }

@@ -122,31 +122,26 @@ namespace Axvgctrl40 {
 		/// pixels happens here.
 		/// </summary>
 		public virtual void OnLButtonUp(double x, double y) {
-			IvgctrlEvents_OnLButtonUpEvent e = new IvgctrlEvents_OnLButtonUpEvent(x, y);
-			parent.RaiseOnOnLButtonUp(parent, e);
+			parent.RaiseOnOnLButtonUp(parent, new IvgctrlEvents_OnLButtonUpEvent(x, y));
 		}
 			
 		public virtual void OnLButtonDown(double x, double y) {
-			IvgctrlEvents_OnLButtonDownEvent e = new IvgctrlEvents_OnLButtonDownEvent(x, y);
-			parent.RaiseOnOnLButtonDown(parent, e);
+			parent.RaiseOnOnLButtonDown(parent, new IvgctrlEvents_OnLButtonDownEvent(x, y));
 		}
 			
 		public virtual void OnLinkChanged(vgctrl40.IUnit aUnit) {
-			IvgctrlEvents_OnLinkChangedEvent e = new IvgctrlEvents_OnLinkChangedEvent(aUnit);
-			parent.RaiseOnOnLinkChanged(parent, e);
+			parent.RaiseOnOnLinkChanged(parent, new IvgctrlEvents_OnLinkChangedEvent(aUnit));
 		}
 			
 		public virtual void OnMouseMove(double x, double y) {
-			IvgctrlEvents_OnMouseMoveEvent e = new IvgctrlEvents_OnMouseMoveEvent(x, y);
-			parent.RaiseOnOnMouseMove(parent, e);
+			parent.RaiseOnOnMouseMove(parent, new IvgctrlEvents_OnMouseMoveEvent(x, y));
 		}
 			
 		/// <summary>
 		/// Callbacks with no COM parameters raise their event with a plain EventArgs instance.
 		/// </summary>
 		public virtual void OnOrgChanged() {
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnOrgChanged(parent, e);
+			parent.RaiseOnOnOrgChanged(parent, new System.EventArgs());
 		}
 			
 		/// <summary>
@@ -154,13 +149,11 @@ namespace Axvgctrl40 {
 		/// text.
 		/// </summary>
 		public virtual void OnError(string msg) {
-			IvgctrlEvents_OnErrorEvent e = new IvgctrlEvents_OnErrorEvent(msg);
-			parent.RaiseOnOnError(parent, e);
+			parent.RaiseOnOnError(parent, new IvgctrlEvents_OnErrorEvent(msg));
 		}
 			
 		public virtual void OnModifyChange(bool modified) {
-			IvgctrlEvents_OnModifyChangeEvent e = new IvgctrlEvents_OnModifyChangeEvent(modified);
-			parent.RaiseOnOnModifyChange(parent, e);
+			parent.RaiseOnOnModifyChange(parent, new IvgctrlEvents_OnModifyChangeEvent(modified));
 		}
 			
 		/// <summary>
@@ -168,64 +161,53 @@ namespace Axvgctrl40 {
 		/// handlers work on the live unit.
 		/// </summary>
 		public virtual void OnDeleteUnit(vgctrl40.IUnit aUnit) {
-			IvgctrlEvents_OnDeleteUnitEvent e = new IvgctrlEvents_OnDeleteUnitEvent(aUnit);
-			parent.RaiseOnOnDeleteUnit(parent, e);
+			parent.RaiseOnOnDeleteUnit(parent, new IvgctrlEvents_OnDeleteUnitEvent(aUnit));
 		}
 			
 		public virtual void OnAddUnit(vgctrl40.IUnit aUnit) {
-			IvgctrlEvents_OnAddUnitEvent e = new IvgctrlEvents_OnAddUnitEvent(aUnit);
-			parent.RaiseOnOnAddUnit(parent, e);
+			parent.RaiseOnOnAddUnit(parent, new IvgctrlEvents_OnAddUnitEvent(aUnit));
 		}
 			
 		public virtual void OnDeleteSheet(vgctrl40.ISheet aSheet) {
-			IvgctrlEvents_OnDeleteSheetEvent e = new IvgctrlEvents_OnDeleteSheetEvent(aSheet);
-			parent.RaiseOnOnDeleteSheet(parent, e);
+			parent.RaiseOnOnDeleteSheet(parent, new IvgctrlEvents_OnDeleteSheetEvent(aSheet));
 		}
 			
 		public virtual void OnAddSheet(vgctrl40.ISheet aSheet) {
-			IvgctrlEvents_OnAddSheetEvent e = new IvgctrlEvents_OnAddSheetEvent(aSheet);
-			parent.RaiseOnOnAddSheet(parent, e);
+			parent.RaiseOnOnAddSheet(parent, new IvgctrlEvents_OnAddSheetEvent(aSheet));
 		}
 			
 		public virtual void OnSelectChange() {
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnSelectChange(parent, e);
+			parent.RaiseOnOnSelectChange(parent, new System.EventArgs());
 		}
 			
 		/// <summary>
 		/// The index and text are kept together in one argument object so a handler receives both.
 		/// </summary>
 		public virtual void OnMessage(int index, string msg) {
-			IvgctrlEvents_OnMessageEvent e = new IvgctrlEvents_OnMessageEvent(index, msg);
-			parent.RaiseOnOnMessage(parent, e);
+			parent.RaiseOnOnMessage(parent, new IvgctrlEvents_OnMessageEvent(index, msg));
 		}
 			
 		public virtual void OnSheetChange(vgctrl40.ISheet aSheet) {
-			IvgctrlEvents_OnSheetChangeEvent e = new IvgctrlEvents_OnSheetChangeEvent(aSheet);
-			parent.RaiseOnOnSheetChange(parent, e);
+			parent.RaiseOnOnSheetChange(parent, new IvgctrlEvents_OnSheetChangeEvent(aSheet));
 		}
 			
 		/// <summary>
 		/// The zoom value is forwarded as the control's integer without scaling.
 		/// </summary>
 		public virtual void OnZoomChange(int zoom) {
-			IvgctrlEvents_OnZoomChangeEvent e = new IvgctrlEvents_OnZoomChangeEvent(zoom);
-			parent.RaiseOnOnZoomChange(parent, e);
+			parent.RaiseOnOnZoomChange(parent, new IvgctrlEvents_OnZoomChangeEvent(zoom));
 		}
 			
 		public virtual void OnDblClick() {
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDblClick(parent, e);
+			parent.RaiseOnOnDblClick(parent, new System.EventArgs());
 		}
 			
 		public virtual void OnClick() {
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnClick(parent, e);
+			parent.RaiseOnOnClick(parent, new System.EventArgs());
 		}
 			
 		public virtual void OnRButtonDown(double x, double y) {
-			IvgctrlEvents_OnRButtonDownEvent e = new IvgctrlEvents_OnRButtonDownEvent(x, y);
-			parent.RaiseOnOnRButtonDown(parent, e);
+			parent.RaiseOnOnRButtonDown(parent, new IvgctrlEvents_OnRButtonDownEvent(x, y));
 		}
 	}
 
