@@ -34,7 +34,7 @@ namespace vgctrl40
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            Guid iidEventInterface = new Guid(new byte[] { 30, 0x99, 0x6c, 0xf5, 0xde, 1, 0xe1, 0x4f, 0xa8, 0xe3, 0x88, 0x47, 0xfd, 0xa6, 0xe7, 0x53 });
+            Guid iidEventInterface = typeof(IvgInspectorEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iidEventInterface, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();

@@ -1172,10 +1172,9 @@ namespace vgctrl40
         private void Init()
         {
             UCOMIConnectionPoint pConnectionPoint = null;
-            // This is the interface identifier of the event interface, built from its 16 raw
-            // bytes. It must match the outgoing interface the control exposes, or the lookup
-            // fails.
-            Guid IvgctrlEvents_GUID = new Guid( new byte[] { 67, 189, 91, 70, 225, 80, 215, 17, 136, 3, 0, 224, 152, 118, 187, 98});
+            // This is the interface identifier of the event interface, from its Guid attribute. It
+            // must match the outgoing interface the control exposes, or the lookup fails.
+            Guid IvgctrlEvents_GUID = typeof(IvgctrlEvents).GUID;
             // If the lookup throws, m_ConnectionPoint stays null and the list is not replaced, so
             // the calling add fails without changing any state.
             m_ConnectionPointContainer.FindConnectionPoint( ref IvgctrlEvents_GUID, out pConnectionPoint);
